@@ -55,10 +55,9 @@ namespace TestFilterString
             // Builds a criteria text such as "[Age] Between('2','5')" for the grid. Start and End
             // are plain auto-properties with no change notification, so only the spin edits
             // writing them matter. Start above End is passed through unchanged.
-            string filter = String.Format("[Age] Between('{0}','{1}')", Start,End);
             // SetProperty raises the change only when the text differs, so pressing Filter twice
             // with the same range does nothing new.
-            ActiveFilter = filter;
+            ActiveFilter = String.Format("[Age] Between('{0}','{1}')", Start, End);
         }
     }
 }
